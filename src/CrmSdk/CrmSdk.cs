@@ -1466,6 +1466,7 @@ namespace DataBinder.CrmSdk {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BookRequest))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CalculateActualValueOpportunityRequest))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CalculateTotalTimeIncidentRequest))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RetrieveMultipleRequest))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
     [GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1475,6 +1476,7 @@ namespace DataBinder.CrmSdk {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RetrieveMultipleResponse))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
     [GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2711,4 +2713,576 @@ namespace DataBinder.CrmSdk {
     public class wfprocessinstance : BusinessEntity {
     }
 
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="CrmServiceSoap", Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    public class CrmService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private System.Threading.SendOrPostCallback CreateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RetrieveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback RetrieveMultipleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DeleteOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ExecuteOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback FetchOperationCompleted;
+        
+        private bool useDefaultCredentialsSetExplicitly;
+        
+        /// <remarks/>
+        public CrmService() {
+            this.Url = global::DataBinder.Properties.Settings.Default.DataBinder_CrmSdk_CrmService;
+            if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
+                this.UseDefaultCredentials = true;
+                this.useDefaultCredentialsSetExplicitly = false;
+            }
+            else {
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        public new string Url {
+            get {
+                return base.Url;
+            }
+            set {
+                if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
+                            && (this.useDefaultCredentialsSetExplicitly == false)) 
+                            && (this.IsLocalFileSystemWebService(value) == false))) {
+                    base.UseDefaultCredentials = false;
+                }
+                base.Url = value;
+            }
+        }
+        
+        public new bool UseDefaultCredentials {
+            get {
+                return base.UseDefaultCredentials;
+            }
+            set {
+                base.UseDefaultCredentials = value;
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        /// <remarks/>
+        public event CreateCompletedEventHandler CreateCompleted;
+        
+        /// <remarks/>
+        public event RetrieveCompletedEventHandler RetrieveCompleted;
+        
+        /// <remarks/>
+        public event RetrieveMultipleCompletedEventHandler RetrieveMultipleCompleted;
+        
+        /// <remarks/>
+        public event DeleteCompletedEventHandler DeleteCompleted;
+        
+        /// <remarks/>
+        public event ExecuteCompletedEventHandler ExecuteCompleted;
+        
+        /// <remarks/>
+        public event FetchCompletedEventHandler FetchCompleted;
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.microsoft.com/crm/2006/WebServices/Create", RequestNamespace="http://schemas.microsoft.com/crm/2006/WebServices", ResponseNamespace="http://schemas.microsoft.com/crm/2006/WebServices", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Guid Create(BusinessEntity entity) {
+            object[] results = this.Invoke("Create", new object[] {
+                        entity});
+            return ((System.Guid)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void CreateAsync(BusinessEntity entity) {
+            this.CreateAsync(entity, null);
+        }
+        
+        /// <remarks/>
+        public void CreateAsync(BusinessEntity entity, object userState) {
+            if ((this.CreateOperationCompleted == null)) {
+                this.CreateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCreateOperationCompleted);
+            }
+            this.InvokeAsync("Create", new object[] {
+                        entity}, this.CreateOperationCompleted, userState);
+        }
+        
+        private void OnCreateOperationCompleted(object arg) {
+            if ((this.CreateCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.CreateCompleted(this, new CreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.microsoft.com/crm/2006/WebServices/Retrieve", RequestNamespace="http://schemas.microsoft.com/crm/2006/WebServices", ResponseNamespace="http://schemas.microsoft.com/crm/2006/WebServices", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public BusinessEntity Retrieve(string entityName, System.Guid id, ColumnSetBase columnSet) {
+            object[] results = this.Invoke("Retrieve", new object[] {
+                        entityName,
+                        id,
+                        columnSet});
+            return ((BusinessEntity)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void RetrieveAsync(string entityName, System.Guid id, ColumnSetBase columnSet) {
+            this.RetrieveAsync(entityName, id, columnSet, null);
+        }
+        
+        /// <remarks/>
+        public void RetrieveAsync(string entityName, System.Guid id, ColumnSetBase columnSet, object userState) {
+            if ((this.RetrieveOperationCompleted == null)) {
+                this.RetrieveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveOperationCompleted);
+            }
+            this.InvokeAsync("Retrieve", new object[] {
+                        entityName,
+                        id,
+                        columnSet}, this.RetrieveOperationCompleted, userState);
+        }
+        
+        private void OnRetrieveOperationCompleted(object arg) {
+            if ((this.RetrieveCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.RetrieveCompleted(this, new RetrieveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.microsoft.com/crm/2006/WebServices/RetrieveMultiple", RequestNamespace="http://schemas.microsoft.com/crm/2006/WebServices", ResponseNamespace="http://schemas.microsoft.com/crm/2006/WebServices", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public BusinessEntityCollection RetrieveMultiple(QueryBase query) {
+            object[] results = this.Invoke("RetrieveMultiple", new object[] {
+                        query});
+            return ((BusinessEntityCollection)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void RetrieveMultipleAsync(QueryBase query) {
+            this.RetrieveMultipleAsync(query, null);
+        }
+        
+        /// <remarks/>
+        public void RetrieveMultipleAsync(QueryBase query, object userState) {
+            if ((this.RetrieveMultipleOperationCompleted == null)) {
+                this.RetrieveMultipleOperationCompleted = new System.Threading.SendOrPostCallback(this.OnRetrieveMultipleOperationCompleted);
+            }
+            this.InvokeAsync("RetrieveMultiple", new object[] {
+                        query}, this.RetrieveMultipleOperationCompleted, userState);
+        }
+        
+        private void OnRetrieveMultipleOperationCompleted(object arg) {
+            if ((this.RetrieveMultipleCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.RetrieveMultipleCompleted(this, new RetrieveMultipleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.microsoft.com/crm/2006/WebServices/Delete", RequestNamespace="http://schemas.microsoft.com/crm/2006/WebServices", ResponseNamespace="http://schemas.microsoft.com/crm/2006/WebServices", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void Delete(string entityName, System.Guid id) {
+            this.Invoke("Delete", new object[] {
+                        entityName,
+                        id});
+        }
+        
+        /// <remarks/>
+        public void DeleteAsync(string entityName, System.Guid id) {
+            this.DeleteAsync(entityName, id, null);
+        }
+        
+        /// <remarks/>
+        public void DeleteAsync(string entityName, System.Guid id, object userState) {
+            if ((this.DeleteOperationCompleted == null)) {
+                this.DeleteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteOperationCompleted);
+            }
+            this.InvokeAsync("Delete", new object[] {
+                        entityName,
+                        id}, this.DeleteOperationCompleted, userState);
+        }
+        
+        private void OnDeleteOperationCompleted(object arg) {
+            if ((this.DeleteCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.microsoft.com/crm/2006/WebServices/Execute", RequestNamespace="http://schemas.microsoft.com/crm/2006/WebServices", ResponseNamespace="http://schemas.microsoft.com/crm/2006/WebServices", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("Response")]
+        public Response Execute(Request Request) {
+            object[] results = this.Invoke("Execute", new object[] {
+                        Request});
+            return ((Response)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void ExecuteAsync(Request Request) {
+            this.ExecuteAsync(Request, null);
+        }
+        
+        /// <remarks/>
+        public void ExecuteAsync(Request Request, object userState) {
+            if ((this.ExecuteOperationCompleted == null)) {
+                this.ExecuteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnExecuteOperationCompleted);
+            }
+            this.InvokeAsync("Execute", new object[] {
+                        Request}, this.ExecuteOperationCompleted, userState);
+        }
+        
+        private void OnExecuteOperationCompleted(object arg) {
+            if ((this.ExecuteCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ExecuteCompleted(this, new ExecuteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.microsoft.com/crm/2006/WebServices/Fetch", RequestNamespace="http://schemas.microsoft.com/crm/2006/WebServices", ResponseNamespace="http://schemas.microsoft.com/crm/2006/WebServices", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string Fetch(string fetchXml) {
+            object[] results = this.Invoke("Fetch", new object[] {
+                        fetchXml});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void FetchAsync(string fetchXml) {
+            this.FetchAsync(fetchXml, null);
+        }
+        
+        /// <remarks/>
+        public void FetchAsync(string fetchXml, object userState) {
+            if ((this.FetchOperationCompleted == null)) {
+                this.FetchOperationCompleted = new System.Threading.SendOrPostCallback(this.OnFetchOperationCompleted);
+            }
+            this.InvokeAsync("Fetch", new object[] {
+                        fetchXml}, this.FetchOperationCompleted, userState);
+        }
+        
+        private void OnFetchOperationCompleted(object arg) {
+            if ((this.FetchCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.FetchCompleted(this, new FetchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        public new void CancelAsync(object userState) {
+            base.CancelAsync(userState);
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
+    }
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
+    public delegate void RetrieveCompletedEventHandler(object sender, RetrieveCompletedEventArgs e);
+    
+    /// <remarks/>
+    [GeneratedCodeAttribute("System.Web.Services", "2.0.50727.42")]
+    public delegate void RetrieveMultipleCompletedEventHandler(object sender, RetrieveMultipleCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ColumnSet))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AllColumns))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/Query")]
+    [GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public abstract class ColumnSetBase {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/Query")]
+    [GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class AllColumns : ColumnSetBase {
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/Query")]
+    [GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class ColumnSet : ColumnSetBase {
+        
+        private string[] attributesField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Attribute", IsNullable=false)]
+        public string[] Attributes {
+            get {
+                return this.attributesField;
+            }
+            set {
+                this.attributesField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(QueryExpression))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/Query")]
+    [GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public abstract class QueryBase {
+        
+        private string entityNameField;
+        
+        private ColumnSetBase columnSetField;
+        
+        /// <remarks/>
+        public string EntityName {
+            get {
+                return this.entityNameField;
+            }
+            set {
+                this.entityNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ColumnSetBase ColumnSet {
+            get {
+                return this.columnSetField;
+            }
+            set {
+                this.columnSetField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/Query")]
+    [GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class QueryExpression : QueryBase {
+        
+        private FilterExpression criteriaField;
+        
+        private OrderExpression[] ordersField;
+        
+        /// <remarks/>
+        public FilterExpression Criteria {
+            get {
+                return this.criteriaField;
+            }
+            set {
+                this.criteriaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Order", IsNullable=false)]
+        public OrderExpression[] Orders {
+            get {
+                return this.ordersField;
+            }
+            set {
+                this.ordersField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/Query")]
+    [GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class FilterExpression {
+        
+        private LogicalOperator filterOperatorField;
+        
+        private ConditionExpression[] conditionsField;
+        
+        private FilterExpression[] filtersField;
+        
+        /// <remarks/>
+        public LogicalOperator FilterOperator {
+            get {
+                return this.filterOperatorField;
+            }
+            set {
+                this.filterOperatorField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Condition", IsNullable=false)]
+        public ConditionExpression[] Conditions {
+            get {
+                return this.conditionsField;
+            }
+            set {
+                this.conditionsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Filter", IsNullable=false)]
+        public FilterExpression[] Filters {
+            get {
+                return this.filtersField;
+            }
+            set {
+                this.filtersField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/Query")]
+    [GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class ConditionExpression {
+        
+        private string attributeNameField;
+        
+        private ConditionOperator operatorField;
+        
+        private object[] valuesField;
+        
+        /// <remarks/>
+        public string AttributeName {
+            get {
+                return this.attributeNameField;
+            }
+            set {
+                this.attributeNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ConditionOperator Operator {
+            get {
+                return this.operatorField;
+            }
+            set {
+                this.operatorField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("Value", IsNullable=false)]
+        public object[] Values {
+            get {
+                return this.valuesField;
+            }
+            set {
+                this.valuesField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/Query")]
+    [GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class OrderExpression {
+        
+        private string attributeNameField;
+        
+        private OrderType orderTypeField;
+        
+        /// <remarks/>
+        public string AttributeName {
+            get {
+                return this.attributeNameField;
+            }
+            set {
+                this.attributeNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public OrderType OrderType {
+            get {
+                return this.orderTypeField;
+            }
+            set {
+                this.orderTypeField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    [GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class RetrieveMultipleRequest : DataBinder.CrmSdk.Request {
+        
+        private QueryBase queryField;
+        
+        private bool returnDynamicEntitiesField;
+        
+        /// <remarks/>
+        public QueryBase Query {
+            get {
+                return this.queryField;
+            }
+            set {
+                this.queryField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool ReturnDynamicEntities {
+            get {
+                return this.returnDynamicEntitiesField;
+            }
+            set {
+                this.returnDynamicEntitiesField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/crm/2006/WebServices")]
+    [GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    public class RetrieveMultipleResponse : DataBinder.CrmSdk.Response {
+        
+        private BusinessEntityCollection businessEntityCollectionField;
+        
+        /// <remarks/>
+        public BusinessEntityCollection BusinessEntityCollection {
+            get {
+                return this.businessEntityCollectionField;
+            }
+            set {
+                this.businessEntityCollectionField = value;
+            }
+        }
+    }
 }
