@@ -27,7 +27,6 @@ ENVELOPE = ('<?xml version="1.0" encoding="utf-8"?><soap:Envelope'
             ' xmlns:soap="http://schemas.xmlsoap.org/soap/envelope/"'
             ' xmlns:xsi="http://www.w3.org/2001/XMLSchema-instance"'
             ' xmlns:m="http://schemas.microsoft.com/crm/2006/Metadata"'
-            ' xmlns:q="http://schemas.microsoft.com/crm/2006/Query"'
             '><soap:Body>%s</soap:Body></soap:Envelope>')
 FAULT = '<soap:Fault><faultcode>soap:Server</faultcode><faultstring>%s</faultstring><detail /></soap:Fault>'
 
@@ -49,7 +48,7 @@ def child(element, name):
 
 def text(element, name):
     c = child(element, name)
-    return c.text or "" if c is not None else None
+    return (c.text or "") if c is not None else None
 
 
 def items(element, name):
@@ -152,13 +151,16 @@ def value_parts(entities, a, value):
     return str(value), "".join(' %s="%s"' % (k, escape(str(v), {'"': "&quot;"})) for k, v in attrs.items() if v is not None)
 
 
-def dynamic_entity(tag, entities, name, record, columns):
-    properties = ""
+def stored_values(entities, name, record, columns):
+    """The record's stored attributes among the columns (None: all), each with its text and XML attributes."""
     for a in entities[name]["Attributes"]:
         if a["Type"] in KINDS and record.get(a["Name"]) is not None and (columns is None or a["Name"] in columns):
-            value, attrs = value_parts(entities, a, record[a["Name"]])
-            properties += '<Property xsi:type="%s" Name="%s"><Value%s>%s</Value></Property>' % (
-                KINDS[a["Type"]], a["Name"], attrs, escape(value))
+            yield (a,) + value_parts(entities, a, record[a["Name"]])
+
+
+def dynamic_entity(tag, entities, name, record, columns):
+    properties = "".join('<Property xsi:type="%s" Name="%s"><Value%s>%s</Value></Property>' % (
+        KINDS[a["Type"]], a["Name"], attrs, escape(value)) for a, value, attrs in stored_values(entities, name, record, columns))
     return '<%s xsi:type="DynamicEntity" Name="%s"><Properties>%s</Properties></%s>' % (tag, name, properties, tag)
 
 
@@ -313,14 +315,9 @@ def fetch(entities, fetch_xml):
             orders.append((c.get("attribute"), c.get("descending") == "true"))
         else:
             raise Fault("The stand-in does not support the fetch element '%s'" % c.tag)
-    results = ""
-    for r in select(entities, name, where, orders):
-        cells = ""
-        for a in entity["Attributes"]:
-            if a["Type"] in KINDS and r.get(a["Name"]) is not None and (columns is None or a["Name"] in columns):
-                value, attrs = value_parts(entities, a, r[a["Name"]])
-                cells += "<%s%s>%s</%s>" % (a["Name"], attrs, escape(value), a["Name"])
-        results += "<result>%s</result>" % cells
+    results = "".join("<result>%s</result>" % "".join(
+        "<%s%s>%s</%s>" % (a["Name"], attrs, escape(value), a["Name"]) for a, value, attrs in stored_values(entities, name, r, columns))
+        for r in select(entities, name, where, orders))
     return '<resultset morerecords="0">%s</resultset>' % results
 
 

@@ -72,7 +72,7 @@ namespace DataBinder.Tests
             service.DeleteCompleted += (sender, e) => deleted.SetResult(e);
             service.DeleteAsync("contact", id);
             Assert.Same(deleted.Task, await Task.WhenAny(deleted.Task, Task.Delay(10000)));
-            Assert.Null(deleted.Task.Result.Error);
+            Assert.Null((await deleted.Task).Error);
 
             SoapException fault = Assert.Throws<SoapException>(() => service.Retrieve("contact", id, new AllColumns()));
             Assert.Contains(id.ToString(), fault.Message);

@@ -65,8 +65,9 @@ namespace DataBinder.Tests
             service.RetrieveMetadataCompleted += (sender, e) => done.SetResult(e);
             service.RetrieveMetadataAsync(MetadataFlags.All, "state");
             Assert.Same(done.Task, await Task.WhenAny(done.Task, Task.Delay(10000)));
-            Assert.Equal("state", done.Task.Result.UserState);
-            Metadata metadata = done.Task.Result.Result;
+            RetrieveMetadataCompletedEventArgs completed = await done.Task;
+            Assert.Equal("state", completed.UserState);
+            Metadata metadata = completed.Result;
             Assert.Equal(new[] { "account", "contact" }, Array.ConvertAll(metadata.Entities, e => e.Name));
             Assert.NotEmpty(metadata.Entities[1].Attributes);
             Assert.Equal(service.GetTimestamp(), metadata.Timestamp);
@@ -88,8 +89,7 @@ namespace DataBinder.Tests
             Assert.Throws<NotImplementedException>(() => list.CopyTo(new object[2], 0));
 
             UniversalEntityList empty = new UniversalEntityList(Collection("account"));
-            Assert.Equal(0, empty.Count);
-            Assert.False(empty.GetEnumerator().MoveNext());
+            Assert.Empty(empty);
         }
     }
 }

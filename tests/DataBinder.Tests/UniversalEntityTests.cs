@@ -53,7 +53,9 @@ namespace DataBinder.Tests
             Assert.True(props["fullname"].IsReadOnly);
             Assert.Equal(id, props["contactid"].GetValue(row));
             Assert.Equal("Ann Lee", props["fullname"].GetValue(row));
-            Assert.Equal(new DateTime(2006, 5, 1, 8, 0, 0), props["createdon"].GetValue(row));
+            DateTime created = (DateTime)props["createdon"].GetValue(row);
+            Assert.Equal(new DateTime(2006, 5, 1, 8, 0, 0), created);
+            Assert.Equal(DateTimeKind.Utc, created.Kind);
             Assert.Equal(AccountId, props["parentcustomerid"].GetValue(row));
             Assert.Equal("Fourth Coffee", props["parentcustomeridname"].GetValue(row));
             Assert.Equal("Active", props["statecode"].GetValue(row));
