@@ -10,6 +10,7 @@ hold or support it answers with a SOAP fault.
 """
 import argparse
 import datetime
+import functools
 import hashlib
 import json
 import os
@@ -64,6 +65,7 @@ def el(name, value):
     return "<%s>%s</%s>" % (name, escape(str(value)), name)
 
 
+@functools.lru_cache(maxsize=None)
 def load_metadata():
     with open(os.path.join(HERE, "metadata.json"), "rb") as f:
         data = f.read()
