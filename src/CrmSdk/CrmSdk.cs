@@ -719,9 +719,7 @@ namespace DataBinder.CrmSdk {
         /// <remarks/>
         NotEqualBusinessId,
     }
-}
-
-namespace DataBinder.CrmSdk {
+    
     /// <remarks/>
     [System.Serializable()]
     [GeneratedCodeAttribute("System.Xml", "2.0.50727.42")]
