@@ -28,9 +28,8 @@ namespace DataBinder {
             // The metadata call runs with the current process or user credentials.
             metadataService.Credentials = System.Net.CredentialCache.DefaultCredentials;
             // create array of columns
-            string entityNameStr = crmEntities.EntityName;
             // The metadata lookup is passed the lower-cased entity name.
-            entityNameStr = entityNameStr.ToLower();
+            string entityNameStr = crmEntities.EntityName.ToLower();
             DataBinder.MetadataServiceSdk.EntityMetadata retrievedEntityMetadata =
                                  metadataService.RetrieveEntityMetadata(entityNameStr,
                                  (EntityFlags.IncludeAttributes | EntityFlags.EntityOnly));
@@ -51,8 +50,7 @@ namespace DataBinder {
                 // UniversalEntity, so reading the same index twice gives two distinct objects; a
                 // non-dynamic entity in the array throws InvalidCastException here.
                 DynamicEntity dynamicEntity = (DynamicEntity)_entities[index];
-                UniversalEntity universalEntity = UniversalEntity.CreateFromDynamicEntity(dynamicEntity, _columnDescriptors);
-                return universalEntity;
+                return UniversalEntity.CreateFromDynamicEntity(dynamicEntity, _columnDescriptors);
             }
             set { throw new NotImplementedException("This method is not supported in this implementation"); }
         }
